@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Norvador.Wizard;
-using Norvador.CConfigParser;
 using VDI;
 
 namespace Norvador

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Norvador.CConfigParser;
 using System.Text.RegularExpressions;
 
 namespace Norvador
