@@ -219,14 +219,6 @@ namespace Norvador
 				wcfgMY_DEFAULT_PSK.CurrentValue[Index] = arrayMY_DEFAULT_PSK[Index].Text;
 		}
 
-		/// <summary>
-		/// These arrays are filled each time the page is entered. The KeyDown handlers use them to
-		/// find the sender and move focus to the next box.
-		/// </summary>
-		private TextBox[] arrayMY_DEFAULT_PSK;
-		private TextBox[] arrayMY_DEFAULT_WEP_KEYS_LONG;
-		private TextBox[] arrayMY_DEFAULT_WEP_KEYS_SHORT;
-
 		private void chkCalcKeyFromPassPhrase_CheckedChanged(object sender, EventArgs e)
 		{
 			if (chkCalcKeyFromPassPhrase.Checked)

@@ -680,5 +680,6 @@ namespace Norvador
 
         // general-use counter
         int i;
+        int Index;
     }
 }
