@@ -4,15 +4,15 @@ using System.Text.RegularExpressions;
 
 namespace Norvador
 {
-    // a brace list of decimals, {1, 6, 11}
-    public class CConfigDecArray : CConfigItem
+    // a list value; the kinds below say how it is written
+    public abstract class CConfigArray<T> : CConfigItem
     {
-        protected int[] defaultValue;
-        protected int[] currentValue;
+        protected T[] defaultValue;
+        protected T[] currentValue;
 
         [Category("ConfigItem")]
         [Description("Gets or sets the default value of this configuration item")]
-        public int[] DefaultValue
+        public T[] DefaultValue
         {
             get { return defaultValue; }
             set { defaultValue = value; currentValue = value; }
@@ -20,7 +20,7 @@ namespace Norvador
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int[] CurrentValue
+        public T[] CurrentValue
         {
             get { return currentValue; }
             set { currentValue = value; }
@@ -30,7 +30,11 @@ namespace Norvador
         {
             currentValue = defaultValue;
         }
+    }
 
+    // a brace list of decimals, {1, 6, 11}
+    public class CConfigDecArray : CConfigArray<int>
+    {
         public override string Serialize()
         {
             return "{" + (currentValue == null ? "" : string.Join(", ", currentValue)) + "}";
@@ -55,32 +59,8 @@ namespace Norvador
     }
 
     // macro names joined with |, (A | B); (0) when there are none
-    public class CConfigORMacro : CConfigItem
+    public class CConfigORMacro : CConfigArray<string>
     {
-        protected string[] defaultValue;
-        protected string[] currentValue;
-
-        [Category("ConfigItem")]
-        [Description("Gets or sets the default value of this configuration item")]
-        public string[] DefaultValue
-        {
-            get { return defaultValue; }
-            set { defaultValue = value; currentValue = value; }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public string[] CurrentValue
-        {
-            get { return currentValue; }
-            set { currentValue = value; }
-        }
-
-        public override void RestoreDefault()
-        {
-            currentValue = defaultValue;
-        }
-
         public override string Serialize()
         {
             if (currentValue == null || currentValue.Length == 0)
@@ -100,32 +80,8 @@ namespace Norvador
     }
 
     // bytes as two hex digits each, written "\x00\x1F..."
-    public class CConfigBinary : CConfigItem
+    public class CConfigBinary : CConfigArray<string>
     {
-        protected string[] defaultValue;
-        protected string[] currentValue;
-
-        [Category("ConfigItem")]
-        [Description("Gets or sets the default value of this configuration item")]
-        public string[] DefaultValue
-        {
-            get { return defaultValue; }
-            set { defaultValue = value; currentValue = value; }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public string[] CurrentValue
-        {
-            get { return currentValue; }
-            set { currentValue = value; }
-        }
-
-        public override void RestoreDefault()
-        {
-            currentValue = defaultValue;
-        }
-
         public override string Serialize()
         {
             string text = "";
