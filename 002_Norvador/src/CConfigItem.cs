@@ -108,4 +108,35 @@ namespace Norvador
             syncing = false;
         }
     }
+
+    /// <summary>
+    /// A setting with a default and a current value of type T; setting either shows it in the
+    /// bound control.
+    /// </summary>
+    public abstract class CConfigValue<T> : CConfigItem
+    {
+        protected T defaultValue;
+        protected T currentValue;
+
+        [Category("ConfigItem")]
+        [Description("Gets or sets the default value of this configuration item")]
+        public T DefaultValue
+        {
+            get { return defaultValue; }
+            set { defaultValue = value; CurrentValue = value; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public T CurrentValue
+        {
+            get { return currentValue; }
+            set { currentValue = value; Show(); }
+        }
+
+        public override void RestoreDefault()
+        {
+            CurrentValue = defaultValue;
+        }
+    }
 }

@@ -1,39 +1,10 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Text.RegularExpressions;
 
 namespace Norvador
 {
-    // a list value; the kinds below say how it is written
-    public abstract class CConfigArray<T> : CConfigItem
-    {
-        protected T[] defaultValue;
-        protected T[] currentValue;
-
-        [Category("ConfigItem")]
-        [Description("Gets or sets the default value of this configuration item")]
-        public T[] DefaultValue
-        {
-            get { return defaultValue; }
-            set { defaultValue = value; currentValue = value; }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public T[] CurrentValue
-        {
-            get { return currentValue; }
-            set { currentValue = value; }
-        }
-
-        public override void RestoreDefault()
-        {
-            currentValue = defaultValue;
-        }
-    }
-
     // a brace list of decimals, {1, 6, 11}
-    public class CConfigDecArray : CConfigArray<int>
+    public class CConfigDecArray : CConfigValue<int[]>
     {
         public override string Serialize()
         {
@@ -59,7 +30,7 @@ namespace Norvador
     }
 
     // macro names joined with |, (A | B); (0) when there are none
-    public class CConfigORMacro : CConfigArray<string>
+    public class CConfigORMacro : CConfigValue<string[]>
     {
         public override string Serialize()
         {
@@ -80,7 +51,7 @@ namespace Norvador
     }
 
     // bytes as two hex digits each, written "\x00\x1F..."
-    public class CConfigBinary : CConfigArray<string>
+    public class CConfigBinary : CConfigValue<string[]>
     {
         public override string Serialize()
         {

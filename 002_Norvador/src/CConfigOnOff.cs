@@ -1,34 +1,8 @@
-using System.ComponentModel;
-
 namespace Norvador
 {
     // a define that is active (#define X) or commented out (//#define X)
-    public class CConfigOnOff : CConfigItem
+    public class CConfigOnOff : CConfigValue<bool>
     {
-        protected bool defaultValue;
-        protected bool currentValue;
-
-        [Category("ConfigItem")]
-        [Description("Gets or sets the default value of this configuration item")]
-        public bool DefaultValue
-        {
-            get { return defaultValue; }
-            set { defaultValue = value; CurrentValue = value; }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool CurrentValue
-        {
-            get { return currentValue; }
-            set { currentValue = value; Show(); }
-        }
-
-        public override void RestoreDefault()
-        {
-            CurrentValue = defaultValue;
-        }
-
         // the define carries no value
         public override string Serialize()
         {

@@ -4,32 +4,8 @@ using System.Globalization;
 namespace Norvador
 {
     // a number written as (10u)
-    public class CConfigShort : CConfigItem
+    public class CConfigShort : CConfigValue<int>
     {
-        protected int defaultValue;
-        protected int currentValue;
-
-        [Category("ConfigItem")]
-        [Description("Gets or sets the default value of this configuration item")]
-        public int DefaultValue
-        {
-            get { return defaultValue; }
-            set { defaultValue = value; CurrentValue = value; }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public int CurrentValue
-        {
-            get { return currentValue; }
-            set { currentValue = value; Show(); }
-        }
-
-        public override void RestoreDefault()
-        {
-            CurrentValue = defaultValue;
-        }
-
         public override string Serialize()
         {
             return "(" + currentValue + "u)";

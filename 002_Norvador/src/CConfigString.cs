@@ -3,32 +3,8 @@ using System.ComponentModel;
 namespace Norvador
 {
     // a quoted string, "text"; the value keeps the C escapes as written
-    public class CConfigString : CConfigItem
+    public class CConfigString : CConfigValue<string>
     {
-        protected string defaultValue;
-        protected string currentValue;
-
-        [Category("ConfigItem")]
-        [Description("Gets or sets the default value of this configuration item")]
-        public string DefaultValue
-        {
-            get { return defaultValue; }
-            set { defaultValue = value; CurrentValue = value; }
-        }
-
-        [Browsable(false)]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public string CurrentValue
-        {
-            get { return currentValue; }
-            set { currentValue = value; Show(); }
-        }
-
-        public override void RestoreDefault()
-        {
-            CurrentValue = defaultValue;
-        }
-
         public override string Serialize()
         {
             return "\"" + currentValue + "\"";
