@@ -114,9 +114,9 @@ namespace Tests
         {
             string page = Path.Combine(m_root, "page.htm"), temp = page + ".tmp.html", shown = null, offered = null;
             File.WriteAllText(Path.Combine(m_root, "part.inc"), "PART");
-            File.WriteAllText(page, "<h1>~name~</h1>~inc:part.inc~ ~inc:none.inc~ 5~~ <link href=\"/x.css\"><a href=\"b.htm\">b</a>");
+            File.WriteAllText(page, "<h1>~name~</h1>~inc:part.inc~ ~inc:none.inc~ 5~~ <link href=\"/x.css\"><a href=\"b.htm\">b</a> ~inc:open");
             Assert.Equal(0, Run(new[] { page }, f => Ok(f, m_root), f => { shown = File.ReadAllText(temp); f.Close(); }));
-            Assert.Equal("<h1>name</h1>PART [" + m_root + "\\none.inc Not Found!] 5~ <link href=\"" + m_root + "/x.css\"><a href=\"#b.htm\">b</a>", shown);
+            Assert.Equal("<h1>name</h1>PART [" + m_root + "\\none.inc Not Found!] 5~ <link href=\"" + m_root + "/x.css\"><a href=\"#b.htm\">b</a> ~inc:open", shown);
             Assert.False(File.Exists(temp));
 
             Assert.Equal(0, Run(new string[0], f =>

@@ -48,7 +48,7 @@ namespace Tests
                 Assert.True(shown.WaitOne(20000));
                 File.AppendAllText(commands, "VDIPlugin_Version\nVDIPlugin_ShowUI\nVDIPlugin_OnGenerateCode\nVDIPlugin_GetVDIPlugIn\nVDIPlugin_Unknown\nkill\n");
                 Assert.True(Field<Thread>(framework, "m_tCommandProcessThread").Join(5000));
-                Assert.Equal(new[] { "0, 1.0, 1.0", "0", "0", "0, 0x0", "1" }, File.ReadAllLines(log));
+                Assert.Equal(new[] { "0, 1.0, 1.0", "1", "1", "0, 0x0", "1" }, File.ReadAllLines(log));
                 var paths = (string[])form.Invoke(new Func<string[]>(() => new[] { Field<TextBox>(form, "txtTCPIPConfigLocation").Text, Field<TextBox>(form, "txtWFConfigLocation").Text }));
                 Assert.Equal(new[] { dir + "\\TCPIPConfig ENC28J60.h", dir + "\\WF_Config.h" }, paths);
                 host.Kill();

@@ -223,6 +223,17 @@ namespace Tests
         public void WelcomeRefusesNothingPickedOrAMissingFileAndCancelWritesNoHeader()
         {
             var log = Run(
+                f =>
+                {
+                    // browsing from empty path boxes opens the dialogs
+                    Get<CheckBox>(f, "chkWiFi").Checked = true;
+                    Get<TextBox>(f, "txtTCPIPConfigLocation").Text = "";
+                    Get<TextBox>(f, "txtWFConfigLocation").Text = "";
+                    m_answer = DialogResult.Cancel;
+                    Get<Button>(f, "btnSelectTCPIPConfig").PerformClick();
+                    Get<Button>(f, "btnSelectWiFiConfig").PerformClick();
+                    m_answer = DialogResult.OK;
+                },
                 Welcome(null, null),
                 Welcome(m_tcp + "x", null),
                 Welcome(m_tcp, m_wf + "x"),
@@ -230,7 +241,7 @@ namespace Tests
                 f => { Get<CheckBox>(f, "chkTFTPClient").Checked = true; To("pgNetworkConfig")(f); },
                 f => { Get<TextBox>(f, "txtHostName").Text = "NEWBOARD"; Press(f, "Cancel"); });
 
-            Assert.Equal(new[] { "box: Select at least one configuration file (TCPIPConfig.h or WF_Config.h).", "pgWelcome",
+            Assert.Equal(new[] { "box: ", "box: ", "pgWelcome", "box: Select at least one configuration file (TCPIPConfig.h or WF_Config.h).", "pgWelcome",
                 "box: The file " + m_tcp + "x" + NotFound, "pgWelcome",
                 "box: The file " + m_wf + "x" + NotFound, "pgWelcome",
                 "pgModulesApplications", "pgNetworkConfig", "closed" }, log);
@@ -297,7 +308,16 @@ namespace Tests
             };
             int left = 0;
             var log = Run(Welcome(m_tcp, null), To("pgTCP"),
-                f => { m_answer = DialogResult.No; Next(f); },
+                f =>
+                {
+                    // a buffer size too long for an int, left as a user leaves it
+                    var rx = Get<TextBox>(f, "txtSktRXSize");
+                    rx.Focus();
+                    rx.Text = "99999999999";
+                    Get<ListBox>(f, "lstTCPSockets").Focus();
+                    m_answer = DialogResult.No;
+                    Next(f);
+                },
                 f =>
                 {
                     m_answer = DialogResult.OK;

@@ -569,7 +569,7 @@ namespace Norvador
                 TextBox txtBox = (TextBox)sender;
                 if (txtBox.Text.Length == 0)
                     txtBox.Text = "1";
-                else if (Convert.ToInt32(txtBox.Text) < 1)
+                else if (txtBox.Text.TrimStart('0').Length == 0)
                     txtBox.Text = "1";
             }
         }

@@ -61,8 +61,8 @@ namespace Norvador
         }
 
         /// <summary>
-        /// Takes up to three quoted strings in order and pads the rest with empty strings. More
-        /// than three matches would overrun the fixed 3-slot array.
+        /// Takes up to three quoted strings in order and pads the rest with empty strings. Matches
+        /// after the third are ignored.
         /// </summary>
         public override bool Parse(string input)
         {
@@ -78,6 +78,8 @@ namespace Norvador
             {
                 foreach (Match item in communities)
                 {
+                    if (index == currentValue.Length)
+                        break;
                     currentValue[index] = item.Groups[1].Value;
                     index++;
                 }
@@ -230,8 +232,7 @@ namespace Norvador
 
         /// <summary>
         /// Writes one row per counted socket. Rows that the user dropped below the parsed count are
-        /// written as commented lines, so raising the count later restores them. HiddenCount is
-        /// changed on every call.
+        /// written as commented lines, so raising the count later restores them.
         /// </summary>
         public override string Serialize()
         {
@@ -246,17 +247,18 @@ namespace Norvador
                 }
 
                 // preserve the count of unused socket rows
+                int hiddenCount = item.HiddenCount;
                 if(item.Count < item.InitialCount)
-                    item.HiddenCount += item.InitialCount - item.Count;
+                    hiddenCount += item.InitialCount - item.Count;
                 else if(item.Count > item.InitialCount)
                 {
-                    if(item.Count - item.InitialCount < item.HiddenCount)
-                        item.HiddenCount -= item.Count - item.InitialCount;
+                    if(item.Count - item.InitialCount < hiddenCount)
+                        hiddenCount -= item.Count - item.InitialCount;
                     else
-                        item.HiddenCount = 0;
+                        hiddenCount = 0;
                 }
 
-                for (int i = 0; i < item.HiddenCount; i++)
+                for (int i = 0; i < hiddenCount; i++)
                 {
                     tempString += "\t\t\t//" + row + "\r\n";
                 }

@@ -15,6 +15,7 @@ namespace Norvador
             // 
             // pgTelnet
             // 
+            this.pgTelnet.Controls.Add(this.label103);
             this.pgTelnet.Controls.Add(this.txtTelnetsPort);
             this.pgTelnet.Controls.Add(this.label102);
             this.pgTelnet.Controls.Add(this.label90);

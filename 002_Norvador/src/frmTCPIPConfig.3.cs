@@ -394,10 +394,16 @@ namespace Norvador
         {
             OpenFileDialog fdSelectorWindow = new OpenFileDialog();
 
-            // GetDirectoryName throws on an empty or malformed path, so the box must hold a usable
-            // path before browsing.
-            fdSelectorWindow.InitialDirectory = Path.GetDirectoryName(txtTCPIPConfigLocation.Text);
-            fdSelectorWindow.FileName = Path.GetFileName(txtTCPIPConfigLocation.Text);
+            // GetDirectoryName throws on an empty or malformed path; the dialog then opens without
+            // a starting file.
+            try
+            {
+                fdSelectorWindow.InitialDirectory = Path.GetDirectoryName(txtTCPIPConfigLocation.Text);
+                fdSelectorWindow.FileName = Path.GetFileName(txtTCPIPConfigLocation.Text);
+            }
+            catch (ArgumentException)
+            {
+            }
             fdSelectorWindow.Filter = "Variant of TCPIPConfig.h|*.h|All Files|*.*";
             fdSelectorWindow.DefaultExt = ".h";
             fdSelectorWindow.CheckFileExists = true;
@@ -419,8 +425,14 @@ namespace Norvador
         {
             OpenFileDialog fdSelectorWindow = new OpenFileDialog();
 
-            fdSelectorWindow.InitialDirectory = Path.GetDirectoryName(txtWFConfigLocation.Text);
-            fdSelectorWindow.FileName = Path.GetFileName(txtWFConfigLocation.Text);
+            try
+            {
+                fdSelectorWindow.InitialDirectory = Path.GetDirectoryName(txtWFConfigLocation.Text);
+                fdSelectorWindow.FileName = Path.GetFileName(txtWFConfigLocation.Text);
+            }
+            catch (ArgumentException)
+            {
+            }
             fdSelectorWindow.Filter = "Copy of WF_Config.h|*.h|All Files|*.*";
             fdSelectorWindow.DefaultExt = ".h";
             fdSelectorWindow.CheckFileExists = true;

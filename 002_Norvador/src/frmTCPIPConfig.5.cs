@@ -419,11 +419,11 @@ namespace Norvador
             grpWebSecurity.Visible = cfgSTACK_USE_SSL_SERVER.CurrentValue;
 
             // The email demo needs the SMTP client, so without it the demo is turned off and its
-            // check box locked.
+            // check box locked; with it the check box is free again.
+            chkHTTP2Email.Enabled = cfgSTACK_USE_SMTP_CLIENT.CurrentValue;
             if (!cfgSTACK_USE_SMTP_CLIENT.CurrentValue)
             {
                 cfgSTACK_USE_HTTP_EMAIL_DEMO.CurrentValue = false;
-                chkHTTP2Email.Enabled = false;
             }
         }
 

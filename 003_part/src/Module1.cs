@@ -37,7 +37,7 @@ internal class Module1
             if (key == null)
             {
                 key = Registry.CurrentUser.OpenSubKey("Software", true);
-                key.CreateSubKey("Norvador\\TCPIP Stack Utilities\\WebPreview");
+                key.CreateSubKey("Norvador\\TCPIP Stack Utilities\\WebPreview").Close();
                 key.Close();
                 key = Registry.CurrentUser.OpenSubKey("Software\\Norvador\\TCPIP Stack Utilities\\WebPreview");
             }
@@ -126,9 +126,11 @@ internal class Module1
         includeStart = page.IndexOf("~inc:");
         while (includeStart != -1)
         {
-            // An include with no closing '~' gives -1 here, making the length negative so
-            // Substring throws.
+            // An include with no closing '~' gives -1 here; it and the rest of the page are kept
+            // as they are.
             int includeEnd = page.IndexOf('~', includeStart + 5);
+            if (includeEnd == -1)
+                break;
             includeText = baseDirectory + "\\";
             includeLength = includeEnd - includeStart;
             includeText = includeText + page.Substring(includeStart + 5, includeLength - 5);

@@ -39,6 +39,8 @@ namespace VDI.RC
             {
                 hr = CallFunction();
             }
+            // The reply carries this result, so the host sees a failed read or call.
+            m_hr_OUT = hr;
             SetOutputParameters();
             PostOutputParameters();
 
@@ -102,8 +104,10 @@ namespace VDI.RC
             int hr = 0;
             hr = base.GetInputParameters();
             // Order matters: this read must follow base.GetInputParameters so the pointers are
-            // consumed in sequence.
-            Command.GetNextData_Ptr((m_pCommand), ref (m_pSafeData), ref (m_pVDI));
+            // consumed in sequence. The first failure is the one returned.
+            int hrVDI = Command.GetNextData_Ptr((m_pCommand), ref (m_pSafeData), ref (m_pVDI));
+            if (hr == (int)VDI.CConst.S_OK)
+                hr = hrVDI;
             
             return hr;
         }
