@@ -60,7 +60,7 @@ namespace VDI
             int nRes = GetNextData_String_UM(pCommand, ref pSafeData, lpBuffer, nSize);
             // nSize is taken to include the terminator, so one byte is dropped; as in
             // GetDirectory, a failed read or a zero nSize gives an empty string.
-            if (nRes != (int)CConst.S_OK || nSize[0] < 1) nSize[0] = 1;
+            if (nRes != CConst.S_OK || nSize[0] < 1) nSize[0] = 1;
             sData = System.Text.Encoding.ASCII.GetString(lpBuffer, 0, nSize[0] - 1);
 
         }

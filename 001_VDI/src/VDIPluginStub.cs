@@ -127,7 +127,7 @@ namespace VDI
             plugin.ToString();
             // Polls with a 100 ms timeout so the stop flag is checked regularly.
             int nRes = VDIPluginStub.WaitCommandIn(100);
-            if (nRes == (int)VDI.CConst.S_OK)
+            if (nRes == VDI.CConst.S_OK)
             {
                 string sCommand;
                 string sDestObjectGUID;

@@ -5,7 +5,7 @@ namespace Norvador
     using System.ComponentModel;
 
     /// <summary>
-    /// ZALSAREL_API
+    /// TCP_SOCKET_TYPES: a TCP_PURPOSE_ define for each socket purpose of TCP_CONFIGURATION.
     /// </summary>
     public class CConfigTCPTypes: CConfigItem
     {

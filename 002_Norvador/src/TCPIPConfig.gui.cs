@@ -406,9 +406,8 @@ namespace Norvador
                         medium = (PICStorageMedium) selSktStorage.SelectedValue;
                         iNewRam = (Convert.ToInt32(txtSktCount.Value) * (SIZE_OF_TCB + Convert.ToInt32(txtSktTXSize.Text) + Convert.ToInt32(txtSktRXSize.Text)));
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
-                        iPICRam = err.GetHashCode();
                         return;
                     }
                 }

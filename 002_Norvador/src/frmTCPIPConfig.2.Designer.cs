@@ -1183,7 +1183,7 @@ namespace Norvador
             "3"});
             this.cmbIndex.Location = new System.Drawing.Point(124, 3);
             this.cmbIndex.Name = "cmbIndex";
-            this.cmbIndex.Size = new System.Drawing.Size(SIZE_OF_TCB, 21);
+            this.cmbIndex.Size = new System.Drawing.Size(48, 21);
             this.cmbIndex.TabIndex = 1;
             // 
             // pnlWEPShort

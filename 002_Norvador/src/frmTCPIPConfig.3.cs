@@ -841,14 +841,13 @@ namespace Norvador
                 cfgSNMP_MAX_COMMUNITY_SUPPORT.CurrentValue = (int)txtSNMPCommunities.Maximum;
 
             // Reads exactly indices 0 to 2 of each community list, so the parsed CurrentValue must
-            // hold at least three entries or these lines throw. Values are cast to string, so a
-            // non-string entry also throws here.
-            txtSNMPReadC1.Text = (string)cfgSNMP_READ_COMMUNITIES.CurrentValue[0];
-            txtSNMPReadC2.Text = (string)cfgSNMP_READ_COMMUNITIES.CurrentValue[1];
-            txtSNMPReadC3.Text = (string)cfgSNMP_READ_COMMUNITIES.CurrentValue[2];
-            txtSNMPWriteC1.Text = (string)cfgSNMP_WRITE_COMMUNITIES.CurrentValue[0];
-            txtSNMPWriteC2.Text = (string)cfgSNMP_WRITE_COMMUNITIES.CurrentValue[1];
-            txtSNMPWriteC3.Text = (string)cfgSNMP_WRITE_COMMUNITIES.CurrentValue[2];
+            // hold at least three entries or these lines throw.
+            txtSNMPReadC1.Text = cfgSNMP_READ_COMMUNITIES.CurrentValue[0];
+            txtSNMPReadC2.Text = cfgSNMP_READ_COMMUNITIES.CurrentValue[1];
+            txtSNMPReadC3.Text = cfgSNMP_READ_COMMUNITIES.CurrentValue[2];
+            txtSNMPWriteC1.Text = cfgSNMP_WRITE_COMMUNITIES.CurrentValue[0];
+            txtSNMPWriteC2.Text = cfgSNMP_WRITE_COMMUNITIES.CurrentValue[1];
+            txtSNMPWriteC3.Text = cfgSNMP_WRITE_COMMUNITIES.CurrentValue[2];
 
             // Compute a rough estimate of the SNMP code requirements
             int maxCommunityBytes = 83 + (cfgSNMP_MAX_COMMUNITY_SUPPORT.CurrentValue * 2) * (cfgSNMP_COMMUNITY_MAX_LEN.CurrentValue + 1);

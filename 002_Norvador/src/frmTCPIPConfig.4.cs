@@ -195,7 +195,7 @@ namespace Norvador
                     break;
             }
             // The icon is rebuilt from the system information icon each time the page is entered.
-            this.iconWiFiConfig.Image = (Image)Icon.FromHandle(SystemIcons.Information.Handle).ToBitmap();
+            this.iconWiFiConfig.Image = Icon.FromHandle(SystemIcons.Information.Handle).ToBitmap();
         }
 
         private void pgWirelessConfig_Leaving(object sender, Norvador.WizardPage.LeavingEventArgs e)
@@ -329,7 +329,7 @@ namespace Norvador
                     }
                 }
             }
-            this.iconWiFiConfig2.Image = (Image)Icon.FromHandle(SystemIcons.Information.Handle).ToBitmap();
+            this.iconWiFiConfig2.Image = Icon.FromHandle(SystemIcons.Information.Handle).ToBitmap();
         }
 
         private void pgWirelessConfig2_Leaving(object sender, Norvador.WizardPage.LeavingEventArgs e)

@@ -10,9 +10,6 @@ namespace Norvador
 {
     public partial class frmTCPIPConfig : Form, VDI.IVDIPluginGUI
     {
-		//
-		// Wizard Page 7 code
-		//
 		#region PIC Wireless Module
 
 		private void pgWirelessSecurity_Arriving(object sender, WizardPage.ArrivingEventArgs e)
@@ -397,9 +394,6 @@ namespace Norvador
         }
 		#endregion
 
-        //
-        // Wizard Page 8 code
-        //
         #region HTTP (2) Configuration
 
         private void pgHTTPConfig_Arriving(object sender, WizardPage.ArrivingEventArgs e)
@@ -462,9 +456,6 @@ namespace Norvador
         }
         #endregion
 
-        //
-        // Wizard Page 9 code
-        //
         #region SSL Configuration
 
         private void pgSSL_Arriving(object sender, WizardPage.ArrivingEventArgs e)
@@ -548,9 +539,6 @@ namespace Norvador
         }
         #endregion
 
-        //
-        // Wizard Page 10 code
-        //
         #region TELNET Configuration
         private void pgTelnet_Arriving(object sender, WizardPage.ArrivingEventArgs e)
         {
@@ -582,9 +570,6 @@ namespace Norvador
         }
         #endregion
 
-        //
-        // Wizard Page 11 code
-        //
         #region MPFS Configuration
 
         private void pgMPFSConfig_Arriving(object sender, WizardPage.ArrivingEventArgs e)
@@ -633,7 +618,7 @@ namespace Norvador
 				cfgMAX_MPFS_HANDLES.CurrentValue = (short)minHandles;
             }
 
-            txtMPFSHandles.Minimum = (decimal)minHandles;
+            txtMPFSHandles.Minimum = minHandles;
 
             if (cfgHTTP_MPFS_UPLOAD.CurrentValueEnabled)
             {

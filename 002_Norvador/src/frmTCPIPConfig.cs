@@ -8,8 +8,8 @@ namespace Norvador
     public partial class frmTCPIPConfig : Form, IVDIPluginGUI
     {
         /// <summary>
-        /// Fixed value shared by the whole form. Any figure computed from it in this class changes
-        /// with it, so edit it only together with the stack it has to match.
+        /// Bytes of a TCP socket's control block, counted with its buffers in the RAM totals; it has
+        /// to match the stack.
         /// </summary>
         const int SIZE_OF_TCB = 48;
         System.ComponentModel.IContainer components;
@@ -56,7 +56,7 @@ namespace Norvador
 
         // Configurator for the TCPIPConfig.h file
         CConfigParser ConfigParser;
-        // Configurator for the WiFi00ConfigApp.h file.  This is actually
+        // Configurator for the WF_Config.h file.  This is actually
         // performed by the WiFiConfig plugin, but we configure it here and
         // the WiFiConfig plugin will only ask for its data.
         CConfigParser WiFiParser;

@@ -31,11 +31,11 @@ namespace VDI.RC
         {
             // S_FALSE is overwritten at once; only the result of GetInputParameters or
             // CallFunction is returned.
-            int hr = (int)VDI.CConst.S_FALSE;
+            int hr = VDI.CConst.S_FALSE;
 
             hr = GetInputParameters();
             // CallFunction runs only when every input was read without error.
-            if (hr == (int)VDI.CConst.S_OK)
+            if (hr == VDI.CConst.S_OK)
             {
                 hr = CallFunction();
             }
@@ -51,7 +51,7 @@ namespace VDI.RC
             int hr = 0;
             // Reads the first argument of every command after the command name and destination
             // GUID have been consumed; pSafeData keeps the read position.
-            hr = Command.GetNextData_Ptr((m_pCommand), ref (m_pSafeData), ref (m_pInterface_IN));
+            hr = Command.GetNextData_Ptr(m_pCommand, ref m_pSafeData, ref m_pInterface_IN);
            
             return hr;
         }
@@ -105,8 +105,8 @@ namespace VDI.RC
             hr = base.GetInputParameters();
             // Order matters: this read must follow base.GetInputParameters so the pointers are
             // consumed in sequence. The first failure is the one returned.
-            int hrVDI = Command.GetNextData_Ptr((m_pCommand), ref (m_pSafeData), ref (m_pVDI));
-            if (hr == (int)VDI.CConst.S_OK)
+            int hrVDI = Command.GetNextData_Ptr(m_pCommand, ref m_pSafeData, ref m_pVDI);
+            if (hr == VDI.CConst.S_OK)
                 hr = hrVDI;
             
             return hr;
@@ -126,7 +126,7 @@ namespace VDI.RC
         /// </summary>
         public override int CallFunction()
         {
-            m_hr_OUT = (int)VDI.CConst.S_FALSE;
+            m_hr_OUT = VDI.CConst.S_FALSE;
             return m_hr_OUT;
         }
 
