@@ -678,8 +678,6 @@ namespace Norvador
         /// </summary>
         TextBox[] arrayMY_DEFAULT_WEP_KEYS_SHORT;
 
-        // general-use counter
-        int i;
         int Index;
     }
 }
